@@ -98,6 +98,6 @@ namespace GTA
 
 namespace GTA.Native
 {
-	// Imported by Expansion.cs and not used.
+	// Imported by Area69Expansion.cs and not used.
 	public static class Function { }
 }
