@@ -4,8 +4,8 @@ namespace Area69Expansion.net
 {
 	public partial class Area69Expansion
 	{
-		Ped Solder1, Solder2, Solder3, Solder4, Solder5, Solder6, Solder7, Solder8, Solder9, Solder10;
-		Ped Solder11, Solder12, Solder13, Solder14, Solder15, Solder16, Solder17, Solder18, Solder19, Solder20;
+		Ped Soldier1, Soldier2, Soldier3, Soldier4, Soldier5, Soldier6, Soldier7, Soldier8, Soldier9, Soldier10;
+		Ped Soldier11, Soldier12, Soldier13, Soldier14, Soldier15, Soldier16, Soldier17, Soldier18, Soldier19, Soldier20;
 		Ped Cyborg1, Cyborg2, Cyborg3, Cyborg4, Cyborg5, Cyborg6, Cyborg7;
 		bool Initialized;
 	}
