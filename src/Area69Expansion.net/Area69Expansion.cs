@@ -8,7 +8,7 @@ namespace Area69Expansion.net
 	{
 		public Area69Expansion()
 		{
-			this.Tick += new EventHandler(this.ModTick);
+			Tick += ModTick;
 		}
 
 		public void ModTick(object sender, EventArgs e)
